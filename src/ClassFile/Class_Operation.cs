@@ -283,8 +283,8 @@ namespace 私人记录.ClassFile
                     //循环复制每一个子目录文件
                     for (int i = 0; i < str_files.Length; i++)
                     {
-                        string strchar = "\\";
-                        // The last piece after the final backslash is the file name, so
+                        string strchar = "\\/";
+                        // The last piece after the final backslash or slash is the file name, so
                         // C:\a\html\Log\x.htm gives x.htm.
                         string[] strarrychar = str_files[i].ToString().Split(strchar.ToCharArray());//将文件分割成数组
                         string str_oldfilename = strarrychar[strarrychar.Length - 1];//取出原来文件名
@@ -297,7 +297,7 @@ namespace 私人记录.ClassFile
                     string[] str_files = Directory.GetFiles(Class_Parameters.tmp_db_file_path + @"\xml");
                     for (int i = 0; i < str_files.Length; i++)
                     {
-                        string strchar = "\\";
+                        string strchar = "\\/";
                         string[] strarrychar = str_files[i].ToString().Split(strchar.ToCharArray());//将文件分割成数组
                         string str_oldfilename = strarrychar[strarrychar.Length - 1];//取出原来文件名
                         File.Copy(str_files[i].ToString(), str_mdb_backup + @"\xml\" + str_oldfilename, true);
@@ -331,7 +331,7 @@ namespace 私人记录.ClassFile
                 // Overwrites the live database at tmp_db_path with the chosen backup file, before
                 // any folders are restored.
                 File.Copy(mdb_souce, strpath,true);//还原信息
-                string strchar = "\\";
+                string strchar = "\\/";
                 if (Directory.Exists(Class_Parameters.tmp_RecoveryDate_Path + @"\html\Log"))
                 { 
                     if(!Directory.Exists(Class_Parameters.tmp_db_file_path + @"\html\Log"))

@@ -125,7 +125,7 @@ namespace 私人记录.frm_son
         }
 
         /// <summary>
-        /// Lists each subfolder's name, the text after the last backslash, as a diary and skips
+        /// Lists each subfolder's name, the text after the last backslash or slash, as a diary and skips
         /// plain files. If the folder is missing or empty, it warns and closes the form.
         /// </summary>
         private void Get_Folder(string  FilePath)
@@ -154,7 +154,7 @@ namespace 私人记录.frm_son
                 l = entries[i];
                 if (System.IO.Directory.Exists(l))
                  {
-                   sPattern = @"\";
+                   sPattern = @"\/";
                    String[] result = l.Split(sPattern.ToCharArray());
                    int j = result.Length;
                    

@@ -405,9 +405,9 @@ namespace 私人记录.frm_main.frm_photo
         //得到选择的要添加的主目录的文件夹名称
         private string GetFileName_Str_Clip(string FilePath)
         {
-            // This returns the last non-empty segment split on backslashes, so a trailing
+            // This returns the last non-empty segment split on backslashes and slashes, so a trailing
             // separator is skipped. "C:\Photos\Trip\" gives "Trip", and "D:\" gives "D:".
-            string sep = "\\";
+            string sep = "\\/";
             string[] strArr = FilePath.Split(sep.ToCharArray());
             string result;
 
