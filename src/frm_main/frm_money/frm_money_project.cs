@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 
 namespace 私人记录.frm_main.frm_money
 {
