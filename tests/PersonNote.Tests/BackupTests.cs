@@ -16,7 +16,7 @@ namespace PersonNote.Tests
         {
             Put(Path.Combine(d.Dir, "html", "Log", "a.htm"), "a");
             Put(Path.Combine(d.Dir, "xml", "b.xml"), "b");
-            Assert.Empty(Ui.Run(() => Ui.Click(d.Main, "btn_backup")));
+            Ui.Quiet(() => Ui.Click(d.Main, "btn_backup"));
             return Directory.GetDirectories(Path.Combine(Ui.Home, "PersonNote_Backup", d.Name)).Single();
         }
 

@@ -17,9 +17,6 @@ namespace PersonNote.Tests
     {
         internal static readonly DateTime D1 = new DateTime(2025, 3, 10), D2 = new DateTime(2025, 3, 12), D3 = new DateTime(2025, 4, 2);
 
-        // Runs act; asserts it opened no dialog (one would block).
-        internal static void Quiet(Action act) { Assert.Empty(Run(act)); }
-
         static frm_money_index Open()
         {
             frm_money_index m = new frm_money_index();

@@ -44,7 +44,7 @@ namespace PersonNote.Tests
                 Assert.False(OpenTests.Opens(d.Name, d.Password));
                 Assert.True(OpenTests.Opens(d.Name, "pw2"));
                 Assert.Equal("pw2", Class_Parameters.tmp_db_passwd);
-                Assert.Empty(Ui.Run(() => Assert.Equal(0, Class_Sql_Command.Sql_Execute_ReturnInt("select count(*) from t_memo"))));
+                Ui.Quiet(() => Assert.Equal(0, Class_Sql_Command.Sql_Execute_ReturnInt("select count(*) from t_memo")));
             }
         }
     }

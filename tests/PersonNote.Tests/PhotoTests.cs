@@ -39,8 +39,6 @@ namespace PersonNote.Tests
         static TreeView Tree(Form f) { return Ui.Get<TreeView>(f, "treeView_browser"); }
         static PictureBox Pb(Form f, string n) { return Ui.Get<PictureBox>(f, n); }
         static string Row(object id) { return string.Join("|", Class_Sql_Command.Sql_Excute_ReturnDataTable("select c_directory_name,c_photo_path from t_userphoto where c_id=" + id).Rows[0].ItemArray); }
-        // Runs act and fails (instead of hanging) if it opens any dialog.
-        static void Quiet(Action act) { Assert.Empty(Ui.Run(act)); }
 
         // Frees the form's images so the album files can go, then deletes the albums.
         static void Done(Form f, params string[] dirs)
@@ -74,7 +72,7 @@ namespace PersonNote.Tests
                     TreeView t = Tree(f);
                     n = t.Nodes[0].Nodes[0];
                     t.SelectedNode = n;
-                    Quiet(() => Ui.Call(f, "treeView_browser_DoubleClick"));
+                    Ui.Quiet(() => Ui.Call(f, "treeView_browser_DoubleClick"));
                     ArrayList al = Ui.Get<ArrayList>(f, "AL_Photo");
                     Assert.Equal("图片个数： 5", Ui.C(f, "lbl_filenum").Text);
                     for (int i = 0; i < 4; i++)
@@ -83,7 +81,7 @@ namespace PersonNote.Tests
                         Assert.Equal(al[i], p.Tag);
                         Assert.Equal(W(al[i]), p.Image.Width);
                     }
-                    Func<string, int> go = btn => { Quiet(() => Ui.Click(f, btn)); return al.IndexOf(Pb(f, "pb1").Tag); };
+                    Func<string, int> go = btn => { Ui.Quiet(() => Ui.Click(f, btn)); return al.IndexOf(Pb(f, "pb1").Tag); };
                     Assert.Equal(1, go("btn_next"));
                     Assert.Contains("已到最后一张了！", Ui.Run(() => Ui.Click(f, "btn_next"), Ui.Ok).Single());
                     Assert.Equal(0, al.IndexOf(Pb(f, "pb1").Tag));
@@ -91,7 +89,7 @@ namespace PersonNote.Tests
                     Assert.Equal(0, go("btn_first"));
                     Assert.Contains("已到第一张了！", Ui.Run(() => Ui.Click(f, "btn_back"), Ui.Ok).Single());
                     Assert.Equal(0, al.IndexOf(Pb(f, "pb1").Tag));
-                    Quiet(() => Ui.Call(f, "pb2_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+                    Ui.Quiet(() => Ui.Call(f, "pb2_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
                     Assert.Equal(W(al[1]), Pb(f, "pb_photo").Image.Width);
 
                     Assert.Contains("更改", Ui.Run(() => Ui.Click(f, "btn_root_edit"), Ui.Folder(b)).Single());
@@ -101,7 +99,7 @@ namespace PersonNote.Tests
                     t.SelectedNode = t.Nodes[0];
                     Assert.Contains("不能删除根节点信息！", Ui.Run(() => Ui.Click(f, "btn_root_del")).Single());
                     t.SelectedNode = n;
-                    Quiet(() => Ui.Click(f, "btn_root_del"));
+                    Ui.Quiet(() => Ui.Click(f, "btn_root_del"));
                     Assert.Empty(t.Nodes[0].Nodes);
                     Assert.Equal("0", Class_Sql_Command.Sql_Execute_ReturnScalar("select count(*) from t_userphoto"));
                 }
@@ -123,7 +121,7 @@ namespace PersonNote.Tests
                     TreeNode n = Tree(f).SelectedNode;
                     Assert.Equal("it's", n.Text);
                     Assert.Equal("it's|" + a + "/", Row(n.Tag));
-                    Quiet(() => Ui.Call(f, "treeView_browser_DoubleClick"));
+                    Ui.Quiet(() => Ui.Call(f, "treeView_browser_DoubleClick"));
                     Assert.Equal("图片个数： 4", Ui.C(f, "lbl_filenum").Text);
                 }
             }

@@ -53,7 +53,7 @@ namespace PersonNote.Tests
 
                 string cols = "c_date,c_type,c_typename,c_money,c_memo,c_person";
                 for (int i = 0; i < 6; i++) // the 3 rows in range become 192
-                    Quiet(() => Class_Sql_Command.Sql_Execute_NoResult("insert into t_useraccount(" + cols + ") select " + cols + " from t_useraccount"));
+                    Ui.Quiet(() => Class_Sql_Command.Sql_Execute_NoResult("insert into t_useraccount(" + cols + ") select " + cols + " from t_useraccount"));
                 Range(m, D1, D2);
                 Assert.Equal(192, Ui.Get<DataGridView>(m, "dgv_chazhang").Rows.Count);
                 Assert.InRange(Print(m, "btn_chazhang_print").Count, 3, 10);

@@ -43,7 +43,7 @@ namespace PersonNote.Tests
         {
             using (Diary d = new Diary())
             {
-                var seen = Ui.Run(() =>
+                Ui.Quiet(() =>
                 {
                     Class_Sql_Command.Sql_Execute_NoResult("insert into t_useraccount(c_date,c_type,c_typename,c_money,c_memo,c_person) values('" + new DateTime(2026, 12, 14).ToString("yy-MM-dd") + "','支','餐饮','12.5','','me')");
                     Assert.Equal(1, Count("c_date between #2026-12-14 00:00:00# and #2026-12-14 23:59:59#"));
@@ -52,7 +52,6 @@ namespace PersonNote.Tests
                     Assert.Equal(0, Count("datediff('m',c_date,'2026-11')=0"));
                     Assert.Equal("12.5", Class_Sql_Command.Sql_Execute_ReturnScalar("select sum(c_money) from t_useraccount where datediff('m',c_date,'2026-12')=0"));
                 });
-                Assert.Empty(seen);
             }
         }
 
@@ -63,11 +62,11 @@ namespace PersonNote.Tests
             {
                 string sum = null, bad = null;
                 int none = 1;
-                Assert.Empty(Ui.Run(() =>
+                Ui.Quiet(() =>
                 {
                     sum = Class_Sql_Command.Sql_Execute_ReturnScalar("select sum(c_money) from t_useraccount");
                     none = Class_Sql_Command.Sql_Execute_ReturnInt("select c_id from t_useraccount");
-                }));
+                });
                 var seen = Ui.Run(() => bad = Class_Sql_Command.Sql_Execute_ReturnScalar("selec c_id fro t_useraccount"), Ui.Ok);
                 Assert.Equal("", sum);
                 Assert.True(none <= 0);

@@ -78,6 +78,9 @@ namespace PersonNote.Tests
             return seen;
         }
 
+        // Runs act and fails (instead of hanging) if it opens any dialog.
+        public static void Quiet(Action act) { Assert.Empty(Run(act)); }
+
         // A dialog's caption, message and the texts of its controls.
         static string Describe(Form f)
         {
