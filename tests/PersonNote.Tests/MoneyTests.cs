@@ -151,6 +151,9 @@ namespace PersonNote.Tests
                 Assert.Equal("工资 1000|午饭 50|收支结余：950", Cells(m, "dgv_rszb_1", 0, 1) + "|" + Cells(m, "dgv_rszb_2", 0, 1) + "|" + T(m, "lbl_rszb_3"));
                 Quiet(() => { Get<DateTimePicker>(m, "dtp_rszb").Value = D3; Click(m, "btn_rszb_query"); });
                 Assert.Equal("|房租 500|收支结余：-500", Cells(m, "dgv_rszb_1", 0, 1) + "|" + Cells(m, "dgv_rszb_2", 0, 1) + "|" + T(m, "lbl_rszb_3"));
+                // With a category picked, the figures follow the grids' category.
+                Quiet(() => { Get<DateTimePicker>(m, "dtp_rszb").Value = D1; Set(m, "cbb_rszb_project", "午饭"); Click(m, "btn_rszb_query"); });
+                Assert.Equal("|午饭 50|收入： 支出：50 收支结余：-50", Cells(m, "dgv_rszb_1", 0, 1) + "|" + Cells(m, "dgv_rszb_2", 0, 1) + "|" + T(m, "lbl_rszb_1") + " " + T(m, "lbl_rszb_2") + " " + T(m, "lbl_rszb_3"));
             }
         }
 

@@ -105,10 +105,10 @@ namespace 私人记录.frm_main.frm_money
                 string sql_query_report_sz2 = "select c_typename,sum(c_money) from t_useraccount where c_type='支' and c_typename='" + Sql_Text(cbb_rszb_project.Text.Trim()) + "' and datediff('m',c_date,'" + dtp_rszb.Text.Trim() + "')=0 group by c_typename"; //支出报表
                 Read_Report_SZ_Data1(sql_query_report_sz1);//读取收支报表收入表数据
                 Read_Report_SZ_Data2(sql_query_report_sz2);//读取收支报表支出表数据
-                Read_Report_SZ_ProjectName();//报表的下拉项目名称
                 string sql_tongji_zhi = "select sum(c_money) from t_useraccount where c_type='支' and c_typename='" + Sql_Text(cbb_rszb_project.Text.Trim()) + "' and datediff('m',c_date,'" + dtp_rszb.Text.Trim() + "')=0";//支出查询语句
                 string sql_tongji_shou = "select sum(c_money) from t_useraccount where c_type='收' and c_typename='" + Sql_Text(cbb_rszb_project.Text.Trim()) + "' and datediff('m',c_date,'" + dtp_rszb.Text.Trim() + "')=0"; //收入查询语句
                 Report_SZ_TongJi(sql_tongji_shou, sql_tongji_zhi);//统计收支
+                Read_Report_SZ_ProjectName();//报表的下拉项目名称
             }
             // With the placeholder back, the next search covers all categories unless one is
             // picked again.
