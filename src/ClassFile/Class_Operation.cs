@@ -216,13 +216,13 @@ namespace 私人记录.ClassFile
                 // The check walks down to Office 11.0 Access InstallRoot only. If any key is
                 // missing, OpenSubKey returns null and the next call throws. Every exception,
                 // including a refused open, ends in the same not-installed warning and false.
-                RegistryKey softmsg = Registry.LocalMachine.OpenSubKey("Software", true);
-                RegistryKey micromsg = softmsg.OpenSubKey("Microsoft", true);
-                RegistryKey officemsg = micromsg.OpenSubKey("Office", true);
-                RegistryKey officeversion = officemsg.OpenSubKey("11.0", true);
-                RegistryKey accessmsg = officeversion.OpenSubKey("Access", true);
-                RegistryKey installmsg = accessmsg.OpenSubKey("InstallRoot", true);
-                RegistryKey pathmsg = installmsg.OpenSubKey("Path", true);
+                RegistryKey softmsg = Registry.LocalMachine.OpenSubKey("Software");
+                RegistryKey micromsg = softmsg.OpenSubKey("Microsoft");
+                RegistryKey officemsg = micromsg.OpenSubKey("Office");
+                RegistryKey officeversion = officemsg.OpenSubKey("11.0");
+                RegistryKey accessmsg = officeversion.OpenSubKey("Access");
+                RegistryKey installmsg = accessmsg.OpenSubKey("InstallRoot");
+                RegistryKey pathmsg = installmsg.OpenSubKey("Path");
                 // The install path is read as the Path value of the InstallRoot key.
                 string str = installmsg.GetValue("Path").ToString();
                 if (str == null)
@@ -262,6 +262,7 @@ namespace 私人记录.ClassFile
             if (!File.Exists(mdb_souce))//如果源文件不存在
             {
                 MessageBox.Show("源数据库文件不存在！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             try
             {
@@ -324,6 +325,7 @@ namespace 私人记录.ClassFile
             if (!File.Exists(mdb_souce))//如果源文件不存在
             {
                 MessageBox.Show("备份的数据库文件不存在！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             try
             {   
@@ -401,10 +403,10 @@ namespace 私人记录.ClassFile
         public static bool ChangePasswd(string newpasswd, string oldpasswd)
         {
             JetEngine engine = new JetEngineClass();
-            string backuppath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\PersonNote\" + Class_Parameters.tmp_username + @"\" + System.DateTime.Now.ToString("yyyy_MM_dd_HH时_分_秒") + @".mdb";//临时数据库路径
+            string backuppath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\PersonNote\" + Class_Parameters.tmp_username + @"\" + System.DateTime.Now.ToString("yyyy_MM_dd_HH时mm分ss秒") + @".mdb";//临时数据库路径
             // The live file is copied aside and then deleted because CompactDatabase writes a new
             // file at the destination path and fails if that path already exists. If compacting
-            // fails, the copy still holds the data under the old password at backuppath.
+            // fails, the copy is put back at tmp_db_path, still under the old password.
             File.Copy(Class_Parameters.tmp_db_path, backuppath);
             File.Delete(Class_Parameters.tmp_db_path);
             string connectionStringOld = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + backuppath + ";Jet OLEDB:Database Password=" + oldpasswd;//修改前的连接字符串 
@@ -412,14 +414,16 @@ namespace 私人记录.ClassFile
             try
             {
                 // This reads the copy with the old password and writes a compacted database back
-                // to tmp_db_path protected by the new password. Only on success is the temporary
-                // copy removed.
+                // to tmp_db_path protected by the new password. On success the temporary copy is
+                // removed; on failure it is moved back.
                 engine.CompactDatabase(connectionStringOld, connectionStringNew);
                 File.Delete(backuppath);
                 return true;
             }
             catch (Exception ex)
             {
+                File.Copy(backuppath, Class_Parameters.tmp_db_path, true);
+                File.Delete(backuppath);
                 私人记录.frm_tools.frm_messagebox freedom_MessageBox = new 私人记录.frm_tools.frm_messagebox();
                 freedom_MessageBox.frm_Show("系统提示", "修改密码失败！", ex.Message.ToString());
                 freedom_MessageBox.ShowDialog();
@@ -474,9 +478,9 @@ namespace 私人记录.ClassFile
                         {
                             tempStr += "\t";
                         }
-                        // Each cell is written with its ToString text, with no quoting. A tab
-                        // inside a value would shift the following columns.
-                        tempStr += dgv_save.Rows[i].Cells[j].Value.ToString();
+                        // Each cell is written with its text, an empty cell as nothing, with no
+                        // quoting. A tab inside a value would shift the following columns.
+                        tempStr += Convert.ToString(dgv_save.Rows[i].Cells[j].Value);
                     }
                     sw.WriteLine(tempStr);
                    

@@ -13,7 +13,7 @@ namespace 私人记录.ClassFile
         public void SetWindowRegion()
         {
 
-            GraphicsPath FormPath = new GraphicsPath();
+            GraphicsPath FormPath;
 
           
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
@@ -21,6 +21,7 @@ namespace 私人记录.ClassFile
             FormPath = GetRoundedRectPath(rect, 30);
 
             this.Region = new Region(FormPath);
+            FormPath.Dispose();
 
         }
 
@@ -63,6 +64,7 @@ namespace 私人记录.ClassFile
             // The old region is dropped before a new one is built from the new Width and Height.
             this.Region = null; 
             SetWindowRegion();
+            base.OnResize(e);
         }
        
     }

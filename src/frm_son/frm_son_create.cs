@@ -79,7 +79,8 @@ namespace 私人记录.frm_son
                 string new_file_path = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\PersonNote\\" + ttx_username.Text.Trim() + "\\db.mdb";
                 string new_dir_path = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\PersonNote\\" + ttx_username.Text.Trim();
                 // A name counts as taken as soon as its folder exists, even if no db.mdb is
-                // inside; only a new folder leads on to creating the database.
+                // inside; only a new folder leads on to creating the database, and a failed
+                // creation removes the folder again.
                 if (!Directory.Exists(new_dir_path))
                 {
                     Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\PersonNote\\" + ttx_username.Text.Trim());
@@ -91,8 +92,10 @@ namespace 私人记录.frm_son
                         // The argument is the file path followed by the Jet password option, e.g.
                         // name "work" and password "abc" give db_path\work\db.mdb;Jet
                         // OLEDB:Database Password=abc.
-                        if (私人记录.ClassFile.Class_Operation.CreatMdb(私人记录.ClassFile.Class_Parameters.db_path + "\\" + ttx_username.Text.Trim() + "\\db.mdb;Jet OLEDB:Database Password=" + ttx_userpwd.Text.Trim()))
+                        if (!私人记录.ClassFile.Class_Operation.CreatMdb(私人记录.ClassFile.Class_Parameters.db_path + "\\" + ttx_username.Text.Trim() + "\\db.mdb;Jet OLEDB:Database Password=" + ttx_userpwd.Text.Trim()))
                         {
+                            Directory.Delete(new_dir_path, true);
+                            return;
                         }
                         // Session values are built from the same trimmed inputs; the password
                         // dialog later checks the old password against tmp_db_passwd.

@@ -50,6 +50,7 @@ namespace 私人记录.frm_son
 			{
                 openconn = new System.Data.OleDb.OleDbConnection(strdatabase);
                 openconn.Open();
+                openconn.Close();
                 // Session values are stored only after Open succeeds, so a failed try leaves them
                 // as they were.
                 ClassFile.Class_Parameters.tmp_db_passwd = this.ttx_userpwd.Text.Trim();

@@ -74,20 +74,33 @@ namespace PersonNote.Tests
             using (new Diary())
             {
                 frm_money_index m = Open();
-                Assert.Empty(Add(m, D1, "收", "工资", "100", "张三").Concat(Add(m, D1, "支", "午饭", "30.5", "李四")));
-                Assert.Equal("收 工资 100,支 午饭 30.5", Cells(m, "dgv_jizhang", 2, 3, 4));
-                Assert.Equal("收款：100 付款：30.5", T(m, "lbl_jizhang_3") + " " + T(m, "lbl_jizhang_4"));
+                Quiet(() => Call(m, "dgv_jizhang_DoubleClick")); // an empty day has no row to edit
+                Control round = C(m, "class_RoundPanel1");
+                bool resized = false;
+                round.Resize += (s, e) => resized = true;
+                round.Width -= 10;
+                Assert.True(resized);
+                // A two-digit year of 35 is not read back as 1935.
+                Assert.Empty(Add(m, new DateTime(2035, 1, 5), "收", "工资", "7", "张三"));
+                Assert.Equal("收 工资 7", Cells(m, "dgv_jizhang", 2, 3, 4));
+                Assert.Empty(Add(m, D1, "收", "工资", "1,000", "张三").Concat(Add(m, D1, "支", "午饭", "30.5", "李四")));
+                Assert.Equal("收 工资 1000,支 午饭 30.5", Cells(m, "dgv_jizhang", 2, 3, 4));
+                Assert.Equal("收款：1000 付款：30.5", T(m, "lbl_jizhang_3") + " " + T(m, "lbl_jizhang_4"));
                 Assert.Equal("支", Sql("select c_type from t_shouzhi where c_typename='午饭'"));
 
                 DataGridView g = Get<DataGridView>(m, "dgv_jizhang");
                 g.CurrentCell = g.Rows[1].Cells[3];
                 Assert.Contains("确定需要修改该行记录吗？", Run(() => Call(m, "dgv_jizhang_DoubleClick"), Ok).Single());
                 Assert.Equal("30.5", T(m, "ttx_jizhang_1"));
-                Quiet(() => { Set(m, "ttx_jizhang_1", "40"); Click(m, "btn_jizhang_save"); });
-                Assert.Equal("付款：40", T(m, "lbl_jizhang_4"));
+                Quiet(() => { Set(m, "ttx_jizhang_1", "2,000"); Click(m, "btn_jizhang_save"); });
+                Assert.Equal("付款：2000", T(m, "lbl_jizhang_4"));
 
+                // Editing one row while deleting another still saves the edit.
+                g.CurrentCell = g.Rows[1].Cells[3];
+                Assert.Single(Run(() => Call(m, "dgv_jizhang_DoubleClick"), Ok));
                 g.CurrentCell = g.Rows[0].Cells[3];
                 Assert.Contains("确定删除该行记录？", Run(() => Call(m, "dgv_jizhang_CellContentClick", null, new DataGridViewCellEventArgs(0, 0)), Ok).Single());
+                Quiet(() => { Set(m, "ttx_jizhang_1", "40"); Click(m, "btn_jizhang_save"); });
                 Assert.Equal("支 午饭 40", Cells(m, "dgv_jizhang", 2, 3, 4));
                 Assert.Equal("收款：", T(m, "lbl_jizhang_3"));
             }
@@ -166,6 +179,7 @@ namespace PersonNote.Tests
                 DataGridView g = Get<DataGridView>(p, "dgv_project_1");
                 Action<string> enter = name => Quiet(() => { Set(p, "ttx_project_1", name); Call(p, "ttx_project_1_KeyPress", null, new KeyPressEventArgs('\r')); });
                 Quiet(p.Show);
+                Quiet(() => Call(p, "dgv_project_1_DoubleClick")); // an empty list has no row to edit
                 enter("奖金");
                 Assert.Equal("收 奖金", Cells(p, "dgv_project_1", 2, 3));
                 g.CurrentCell = g.Rows[0].Cells[3];
@@ -175,9 +189,13 @@ namespace PersonNote.Tests
                 enter("红包");
                 enter("房租"); // after an edit, Enter adds again
                 Assert.Equal("支 红包,支 房租", Cells(p, "dgv_project_1", 2, 3));
+                // Editing 房租 while deleting 红包 still saves the edit.
+                g.CurrentCell = g.Rows[1].Cells[3];
+                Assert.Single(Run(() => Call(p, "dgv_project_1_DoubleClick"), Ok));
                 g.CurrentCell = g.Rows[0].Cells[3];
                 Assert.Contains("确定删除该行记录？", Run(() => Call(p, "dgv_project_1_CellContentClick", null, new DataGridViewCellEventArgs(0, 0)), Ok).Single());
-                Assert.Equal("支 房租", Cells(p, "dgv_project_1", 2, 3));
+                enter("水费");
+                Assert.Equal("支 水费", Cells(p, "dgv_project_1", 2, 3));
             }
         }
 

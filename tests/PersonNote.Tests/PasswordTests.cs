@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 私人记录.ClassFile;
@@ -45,6 +46,19 @@ namespace PersonNote.Tests
                 Assert.True(OpenTests.Opens(d.Name, "pw2"));
                 Assert.Equal("pw2", Class_Parameters.tmp_db_passwd);
                 Ui.Quiet(() => Assert.Equal(0, Class_Sql_Command.Sql_Execute_ReturnInt("select count(*) from t_memo")));
+            }
+        }
+
+        [Fact]
+        public void FailedPasswordChangeKeepsTheDatabase()
+        {
+            using (Diary d = new Diary())
+            {
+                bool changed = true;
+                Assert.Contains("修改密码失败！", Ui.Run(() => changed = Class_Operation.ChangePasswd("pw2", "wrong"), Ui.Ok).Single());
+                Assert.False(changed);
+                Assert.True(OpenTests.Opens(d.Name, d.Password));
+                Assert.Equal(new[] { "db.mdb" }, System.IO.Directory.GetFiles(d.Dir).Select(System.IO.Path.GetFileName));
             }
         }
     }

@@ -82,7 +82,9 @@ namespace PersonNote.Tests
                         Assert.Equal(W(al[i]), p.Image.Width);
                     }
                     Func<string, int> go = btn => { Ui.Quiet(() => Ui.Click(f, btn)); return al.IndexOf(Pb(f, "pb1").Tag); };
+                    Image shown = Pb(f, "pb1").Image;
                     Assert.Equal(1, go("btn_next"));
+                    Assert.Throws<ArgumentException>(() => shown.Width); // the previous page's image is released
                     Assert.Contains("已到最后一张了！", Ui.Run(() => Ui.Click(f, "btn_next"), Ui.Ok).Single());
                     Assert.Equal(0, al.IndexOf(Pb(f, "pb1").Tag));
                     Assert.Equal(1, go("btn_last"));
@@ -126,6 +128,39 @@ namespace PersonNote.Tests
                 }
             }
             finally { Done(f, a); }
+        }
+
+        [Fact]
+        public void SmallUpperCaseOrMissingAlbumsBrowseWithoutCrashing()
+        {
+            string a = Album("two", 2), gone = Album("gone", 1);
+            File.Move(Path.Combine(a, "1.jpg"), Path.Combine(a, "1.JPG"));
+            frm_photo_index f = null;
+            try
+            {
+                using (Diary d = new Diary())
+                {
+                    f = Open();
+                    Ui.Run(() => Ui.Click(f, "btn_root_add"), Ui.Folder(a));
+                    Ui.Run(() => Ui.Click(f, "btn_root_add"), Ui.Folder(gone));
+                    TreeView t = Tree(f);
+                    t.SelectedNode = t.Nodes[0].Nodes[0];
+                    Ui.Quiet(() => Ui.Call(f, "treeView_browser_DoubleClick"));
+                    Assert.Equal("图片个数： 2", Ui.C(f, "lbl_filenum").Text);
+                    Assert.Equal(new[] { 10, 11 }, new[] { "pb1", "pb2" }.Select(p => Pb(f, p).Image.Width).OrderBy(w => w));
+                    Assert.Null(Pb(f, "pb3").Image);
+                    Ui.Quiet(() => Ui.Call(f, "pb3_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+                    Ui.Quiet(() => Ui.Click(f, "btn_last"));
+                    Assert.Equal(Ui.Get<ArrayList>(f, "AL_Photo")[0], Pb(f, "pb1").Tag);
+
+                    Directory.Delete(gone, true);
+                    t.SelectedNode = t.Nodes[0].Nodes[1];
+                    Assert.Contains("相册目录读取出错！", Ui.Run(() => Ui.Call(f, "treeView_browser_DoubleClick"), Ui.Ok).Single());
+                    Assert.Equal("图片个数： 0", Ui.C(f, "lbl_filenum").Text);
+                    Assert.Null(Pb(f, "pb1").Image);
+                }
+            }
+            finally { Done(f, a); Directory.Delete(Path.GetDirectoryName(gone), true); }
         }
     }
 }

@@ -133,14 +133,14 @@ namespace 私人记录.frm_main.frm_money
         //导出
         private void btn_rszb_daochu_Click(object sender, EventArgs e)
         {
-            // Export failures are caught and dropped, so nothing is shown when one fails.
+            // An export failure is caught and shown.
             if (DialogResult.OK == MessageBox.Show("您确定要导出“收入表”到Excel吗？点击“取消”则导出“支出表”！", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
             {
                 try
                 {
                     ClassFile.Class_Operation.Save_As_Excel(dgv_rszb_1);
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show("导出失败！\n" + ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             }
             else
             {
@@ -148,7 +148,7 @@ namespace 私人记录.frm_main.frm_money
                 {
                     ClassFile.Class_Operation.Save_As_Excel(dgv_rszb_2);
                 }
-                catch { }
+                catch (Exception ex) { MessageBox.Show("导出失败！\n" + ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             }
         }
         #endregion
@@ -225,7 +225,7 @@ namespace 私人记录.frm_main.frm_money
             {
                 ClassFile.Class_Operation.Save_As_Excel(dgv_chazhang);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show("导出失败！\n" + ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
         #endregion
         
@@ -403,9 +403,12 @@ namespace 私人记录.frm_main.frm_money
                         {
                             // Cells[1] is the hidden c_id column. The id is kept as text and
                             // turned into an integer by Convert.ToInt32 inside DeleteData_JiZhang,
-                            // which throws on empty text.
+                            // which throws on empty text. The id of a row being edited is kept, so
+                            // a later save still updates that row.
+                            string edit_id = JiZhang_Select_id;
                             JiZhang_Select_id = dgv_jizhang.CurrentRow.Cells[1].Value.ToString();//获取要删除的当前行的主键
                             DeleteData_JiZhang();//删除数据
+                            JiZhang_Select_id = edit_id;
                             Read_JiZhang_Data();//读取数据
                             JiZhang_TongJi();//统计当日的收和支 
                         }
@@ -424,9 +427,9 @@ namespace 私人记录.frm_main.frm_money
         //双击修改
         private void dgv_jizhang_DoubleClick(object sender, EventArgs e)
         {
-            // Edit mode is set before the input row is shown, and JiZhang_Add_Show leaves
-            // JiZhang_Operation unchanged.
-            if (DialogResult.OK == MessageBox.Show("确定需要修改该行记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            // With no current row there is nothing to edit. Edit mode is set before the input
+            // row is shown, and JiZhang_Add_Show leaves JiZhang_Operation unchanged.
+            if (dgv_jizhang.CurrentRow != null && DialogResult.OK == MessageBox.Show("确定需要修改该行记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
             {
                 JiZhang_Operation = 2;//修改记录
                 JiZhang_Select_id = dgv_jizhang.CurrentRow.Cells[1].Value.ToString();//获取要修改的主键
@@ -516,7 +519,7 @@ namespace 私人记录.frm_main.frm_money
         //添加一条数据
         private void AddData_JiZhang()
         {
-            string sql_addproject_jizhang = "insert into t_useraccount(c_date,c_type,c_typename,c_money,c_memo,c_person) values('" + dtp_jizhang.Text.ToString() + "','" + Sql_Text(cb_jizhang_1.Text.Trim()) + "','" + Sql_Text(cb_jizhang_2.Text.Trim()) + "','" + Sql_Text(ttx_jizhang_1.Text.Trim()) + "','" + Sql_Text(ttx_jizhang_2.Text.Trim()) + "','" + Sql_Text(ttx_jizhang_3.Text.Trim()) + "')";//语句
+            string sql_addproject_jizhang = "insert into t_useraccount(c_date,c_type,c_typename,c_money,c_memo,c_person) values('" + dtp_jizhang.Value.ToString("yyyy-MM-dd") + "','" + Sql_Text(cb_jizhang_1.Text.Trim()) + "','" + Sql_Text(cb_jizhang_2.Text.Trim()) + "'," + double.Parse(ttx_jizhang_1.Text.Trim()).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",'" + Sql_Text(ttx_jizhang_2.Text.Trim()) + "','" + Sql_Text(ttx_jizhang_3.Text.Trim()) + "')";//语句
             ClassFile.Class_Sql_Command.Sql_Execute_NoResult(sql_addproject_jizhang);
         }
 
@@ -525,7 +528,7 @@ namespace 私人记录.frm_main.frm_money
         {
             // The id comes from the row chosen by double-click. Convert.ToInt32 throws if
             // JiZhang_Select_id is empty or not a number.
-            string sql_updateproject_jizhang = "update t_useraccount set c_type='" + Sql_Text(cb_jizhang_1.Text.Trim()) + "',c_typename='" + Sql_Text(cb_jizhang_2.Text.Trim()) + "',c_money=" + ttx_jizhang_1.Text.Trim() + ",c_memo='" + Sql_Text(ttx_jizhang_2.Text.Trim()) + "',c_person='" + Sql_Text(ttx_jizhang_3.Text.Trim()) + "' where c_id=" + Convert.ToInt32(JiZhang_Select_id) + "";//语句
+            string sql_updateproject_jizhang = "update t_useraccount set c_type='" + Sql_Text(cb_jizhang_1.Text.Trim()) + "',c_typename='" + Sql_Text(cb_jizhang_2.Text.Trim()) + "',c_money=" + double.Parse(ttx_jizhang_1.Text.Trim()).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",c_memo='" + Sql_Text(ttx_jizhang_2.Text.Trim()) + "',c_person='" + Sql_Text(ttx_jizhang_3.Text.Trim()) + "' where c_id=" + Convert.ToInt32(JiZhang_Select_id) + "";//语句
             ClassFile.Class_Sql_Command.Sql_Execute_NoResult(sql_updateproject_jizhang);
         }
 

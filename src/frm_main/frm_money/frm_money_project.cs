@@ -73,9 +73,13 @@ namespace 私人记录.frm_main.frm_money
                     {
                         if (DialogResult.OK == MessageBox.Show("确定删除该行记录？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
                         {
+                            // The id of a row being edited is kept, so the next Enter still updates
+                            // that row.
+                            string edit_id = Project_Select_id;
                             Project_Select_id = dgv_project_1.CurrentRow.Cells[1].Value.ToString();
                             //执行删除
                             DeleteData_Project();
+                            Project_Select_id = edit_id;
                             //重新读取
                             Read_Project_Data();
                         }
@@ -93,7 +97,7 @@ namespace 私人记录.frm_main.frm_money
 
         private void dgv_project_1_DoubleClick(object sender, EventArgs e)
         {
-            if (DialogResult.OK == MessageBox.Show("确定需要修改该行记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
+            if (dgv_project_1.CurrentRow != null && DialogResult.OK == MessageBox.Show("确定需要修改该行记录吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
             {
                 Project_Operation = 2;//编辑
                 Project_Select_id = dgv_project_1.CurrentRow.Cells[1].Value.ToString();

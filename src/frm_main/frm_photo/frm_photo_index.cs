@@ -282,8 +282,9 @@ namespace 私人记录.frm_main.frm_photo
         private void btn_last_Click(object sender, EventArgs e)
         {
             // The last page starts four from the end so the four thumbnails end on the final
-            // image. With 10 images the start is 6, showing indexes 6 to 9.
-            id_smallpicturebox_first = id_AL_Length-4;
+            // image. With 10 images the start is 6, showing indexes 6 to 9; with fewer than four
+            // it is 0.
+            id_smallpicturebox_first = Math.Max(0, id_AL_Length-4);
             SmallPicture_Show(id_smallpicturebox_first);
         }
 
@@ -323,26 +324,35 @@ namespace 私人记录.frm_main.frm_photo
 
         private void pb1_MouseClick(object sender, MouseEventArgs e)
         {
-           // The Tag holds the full file path that SmallPicture_Show stored for this thumbnail.
+           // The Tag holds the full file path that SmallPicture_Show stored for this thumbnail; an
+           // empty thumbnail has none. The large image shown before is released.
+           if (pb1.Tag == null) return;
            Image img= Image.FromFile(pb1.Tag.ToString());
+           if (pb_photo.Image != null) pb_photo.Image.Dispose();
            pb_photo.Image = img;
         }
 
         private void pb2_MouseClick(object sender, MouseEventArgs e)
         {
+            if (pb2.Tag == null) return;
             Image img = Image.FromFile(pb2.Tag.ToString());
+            if (pb_photo.Image != null) pb_photo.Image.Dispose();
             pb_photo.Image = img;
         }
 
         private void pb3_MouseClick(object sender, MouseEventArgs e)
         {
+            if (pb3.Tag == null) return;
             Image img = Image.FromFile(pb3.Tag.ToString());
+            if (pb_photo.Image != null) pb_photo.Image.Dispose();
             pb_photo.Image = img;
         }
 
         private void pb4_MouseClick(object sender, MouseEventArgs e)
         {
+            if (pb4.Tag == null) return;
             Image img = Image.FromFile(pb4.Tag.ToString());
+            if (pb_photo.Image != null) pb_photo.Image.Dispose();
             pb_photo.Image = img;
         }
 
@@ -426,13 +436,24 @@ namespace 私人记录.frm_main.frm_photo
         //被选中的相册读入内存
         private void ReadPhoto_Selected(string FilePath)
         {
-            string[] path_image = Directory.GetFiles(FilePath);
+            string[] path_image = new string[0];
+            try
+            {
+                path_image = Directory.GetFiles(FilePath);
+            }
+            catch (Exception ex)
+            {
+                // A moved or deleted album folder is reported and shows as an empty album.
+                frm_tools.frm_messagebox frm = new frm_messagebox();
+                frm.frm_Show("相册读取错误", "相册目录读取出错！", ex.Message.ToString());
+                frm.ShowDialog();
+            }
             for (int i = 0; i < path_image.Length; i++)
             {
                 FileInfo info = new FileInfo(path_image[i]);
-                // Extensions are compared exactly, so only these lowercase spellings are
-                // collected.
-                if (info.Extension == ".jpg" || info.Extension == ".bmp" || info.Extension == ".gif" || info.Extension == ".png" || info.Extension == ".jpeg" || info.Extension == ".ico" || info.Extension == ".tif")
+                // Extensions are compared in lower case, so .JPG is collected as well as .jpg.
+                string ext = info.Extension.ToLowerInvariant();
+                if (ext == ".jpg" || ext == ".bmp" || ext == ".gif" || ext == ".png" || ext == ".jpeg" || ext == ".ico" || ext == ".tif")
                 {
                     AL_Photo.Add(path_image[i]);
                     id_AL_Length++;
@@ -450,31 +471,35 @@ namespace 私人记录.frm_main.frm_photo
         {
             try
             {
-                // The four thumbnails always show consecutive list indexes, beginning at first_AL.
+                // The four thumbnails always show consecutive list indexes, beginning at first_AL;
+                // a thumbnail past the album's last image stays empty.
                 int photo1 = first_AL;
                 int photo2 = first_AL + 1;
                 int photo3 = first_AL + 2;
                 int photo4 = first_AL + 3;
 
                 //处理文件
-                Image smallpb1_img = Image.FromFile(AL_Photo[photo1].ToString());
-                Image smallpb2_img = Image.FromFile(AL_Photo[photo2].ToString());
-                Image smallpb3_img = Image.FromFile(AL_Photo[photo3].ToString());
-                Image smallpb4_img = Image.FromFile(AL_Photo[photo4].ToString());
-                Image initBigImg = Image.FromFile(AL_Photo[photo1].ToString());
+                Image smallpb1_img = photo1 < id_AL_Length ? Image.FromFile(AL_Photo[photo1].ToString()) : null;
+                Image smallpb2_img = photo2 < id_AL_Length ? Image.FromFile(AL_Photo[photo2].ToString()) : null;
+                Image smallpb3_img = photo3 < id_AL_Length ? Image.FromFile(AL_Photo[photo3].ToString()) : null;
+                Image smallpb4_img = photo4 < id_AL_Length ? Image.FromFile(AL_Photo[photo4].ToString()) : null;
+                Image initBigImg = photo1 < id_AL_Length ? Image.FromFile(AL_Photo[photo1].ToString()) : null;
+                // The images shown so far are released before the new ones take their place.
+                foreach (PictureBox pb in new PictureBox[] { pb1, pb2, pb3, pb4, pb_photo })
+                    if (pb.Image != null) pb.Image.Dispose();
 
                 //数据处理
                 pb1.Image = smallpb1_img;
-                pb1.Tag = AL_Photo[photo1].ToString();
+                pb1.Tag = photo1 < id_AL_Length ? AL_Photo[photo1].ToString() : null;
                 pb2.Image = smallpb2_img;
-                pb2.Tag = AL_Photo[photo2].ToString();
+                pb2.Tag = photo2 < id_AL_Length ? AL_Photo[photo2].ToString() : null;
                 pb3.Image = smallpb3_img;
-                pb3.Tag = AL_Photo[photo3].ToString();
+                pb3.Tag = photo3 < id_AL_Length ? AL_Photo[photo3].ToString() : null;
                 pb4.Image = smallpb4_img;
-                pb4.Tag = AL_Photo[photo4].ToString();
+                pb4.Tag = photo4 < id_AL_Length ? AL_Photo[photo4].ToString() : null;
 
                 pb_photo.Image = initBigImg;    //初始化大图片
-                pb_photo.Tag = AL_Photo[photo1].ToString();
+                pb_photo.Tag = photo1 < id_AL_Length ? AL_Photo[photo1].ToString() : null;
             }
             catch (Exception ex)
             {
