@@ -36,26 +36,26 @@ namespace 私人记录.frm_son
         {
             // Each tick moves opacity by 0.1; the step that would reach or pass 1 (or 0) sets that
             // bound exactly and stops the timer, so a fade from 0 takes about ten ticks.
-            double soter = 0.1;
+            double inc = 0.1;
             if (showing)
             {
-                if (this.Opacity + soter >= 1)
+                if (this.Opacity + inc >= 1)
                 {
                     this.Opacity = 1;
                     timer_formstyle.Stop();
                 }
                 else
-                    this.Opacity = this.Opacity + soter;
+                    this.Opacity = this.Opacity + inc;
             }
             else
             {
-                if (this.Opacity - soter <= 0)
+                if (this.Opacity - inc <= 0)
                 {
                     this.Opacity = 0;
                     timer_formstyle.Stop();
                 }
                 else
-                    this.Opacity = this.Opacity - soter;
+                    this.Opacity = this.Opacity - inc;
             }
         }
 
