@@ -27,12 +27,11 @@ namespace 私人记录.ClassFile
 
        
 
-        private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
+        private GraphicsPath GetRoundedRectPath(Rectangle rect, int diameter)
         {
 
             // The given value is the side of each corner arc's box, so 30 gives corner arcs 30 px
             // across.
-            int diameter = radius;
             Rectangle arcRect = new Rectangle(rect.Location, new Size(diameter, diameter));
 
             GraphicsPath path = new GraphicsPath();
