@@ -287,9 +287,9 @@ namespace 私人记录.ClassFile
                         string strchar = "\\/";
                         // The last piece after the final backslash or slash is the file name, so
                         // C:\a\html\Log\x.htm gives x.htm.
-                        string[] strarrychar = str_files[i].ToString().Split(strchar.ToCharArray());//将文件分割成数组
+                        string[] strarrychar = str_files[i].Split(strchar.ToCharArray());//将文件分割成数组
                         string str_oldfilename = strarrychar[strarrychar.Length - 1];//取出原来文件名
-                        File.Copy(str_files[i].ToString(), str_mdb_backup + @"\html\Log\" + str_oldfilename, true);
+                        File.Copy(str_files[i], str_mdb_backup + @"\html\Log\" + str_oldfilename, true);
                     }
                 }
                 if (!Directory.Exists(str_mdb_backup + @"\xml") && Directory.Exists(Class_Parameters.tmp_db_file_path + @"\xml"))
@@ -299,9 +299,9 @@ namespace 私人记录.ClassFile
                     for (int i = 0; i < str_files.Length; i++)
                     {
                         string strchar = "\\/";
-                        string[] strarrychar = str_files[i].ToString().Split(strchar.ToCharArray());//将文件分割成数组
+                        string[] strarrychar = str_files[i].Split(strchar.ToCharArray());//将文件分割成数组
                         string str_oldfilename = strarrychar[strarrychar.Length - 1];//取出原来文件名
-                        File.Copy(str_files[i].ToString(), str_mdb_backup + @"\xml\" + str_oldfilename, true);
+                        File.Copy(str_files[i], str_mdb_backup + @"\xml\" + str_oldfilename, true);
                     }
                 }
                 // The database copy is always named db.mdb inside the timestamped folder, whatever
@@ -315,7 +315,7 @@ namespace 私人记录.ClassFile
             catch (Exception ex)
             {
                 私人记录.frm_tools.frm_messagebox freedom_MessageBox = new 私人记录.frm_tools.frm_messagebox();
-                freedom_MessageBox.frm_Show("系统消息", "数据库备份失败！", ex.Message.ToString());
+                freedom_MessageBox.frm_Show("系统消息", "数据库备份失败！", ex.Message);
                 freedom_MessageBox.ShowDialog();
             }
         }
@@ -352,9 +352,9 @@ namespace 私人记录.ClassFile
                     //循环复制每一个子目录文件
                     for (int i = 0; i < str_files.Length; i++)
                     {
-                        string[] strarrychar = str_files[i].ToString().Split(strchar.ToCharArray());//将文件分割成数组
+                        string[] strarrychar = str_files[i].Split(strchar.ToCharArray());//将文件分割成数组
                         string str_oldfilename = strarrychar[strarrychar.Length - 1];//取出原来文件名
-                        File.Copy(str_files[i].ToString(), Class_Parameters.tmp_db_file_path + @"\html\Log\" + str_oldfilename, true);
+                        File.Copy(str_files[i], Class_Parameters.tmp_db_file_path + @"\html\Log\" + str_oldfilename, true);
                     }
                 }
                 if (Directory.Exists(Class_Parameters.tmp_RecoveryDate_Path + @"\xml"))
@@ -372,9 +372,9 @@ namespace 私人记录.ClassFile
                     //循环复制每一个子目录文件
                     for (int i = 0; i < str_files.Length; i++)
                     {
-                        string[] strarrychar = str_files[i].ToString().Split(strchar.ToCharArray());//将文件分割成数组
+                        string[] strarrychar = str_files[i].Split(strchar.ToCharArray());//将文件分割成数组
                         string str_oldfilename = strarrychar[strarrychar.Length - 1];//取出原来文件名
-                        File.Copy(str_files[i].ToString(), Class_Parameters.tmp_db_file_path + @"\xml\" + str_oldfilename, true);
+                        File.Copy(str_files[i], Class_Parameters.tmp_db_file_path + @"\xml\" + str_oldfilename, true);
                     }
                 }
 
@@ -382,7 +382,7 @@ namespace 私人记录.ClassFile
             catch (Exception ex)
             {
                 私人记录.frm_tools.frm_messagebox freedom_MessageBox = new 私人记录.frm_tools.frm_messagebox();
-                freedom_MessageBox.frm_Show("系统消息", "数据库还原失败！", ex.Message.ToString());
+                freedom_MessageBox.frm_Show("系统消息", "数据库还原失败！", ex.Message);
                 freedom_MessageBox.ShowDialog();
             }
         }
@@ -425,7 +425,7 @@ namespace 私人记录.ClassFile
                 File.Copy(backuppath, Class_Parameters.tmp_db_path, true);
                 File.Delete(backuppath);
                 私人记录.frm_tools.frm_messagebox freedom_MessageBox = new 私人记录.frm_tools.frm_messagebox();
-                freedom_MessageBox.frm_Show("系统提示", "修改密码失败！", ex.Message.ToString());
+                freedom_MessageBox.frm_Show("系统提示", "修改密码失败！", ex.Message);
                 freedom_MessageBox.ShowDialog();
                 return false;
             }

@@ -86,7 +86,7 @@ namespace 私人记录.ClassFile
         private static void Show_Error(Exception ex)
         {
             私人记录.frm_tools.frm_messagebox freedom_MessageBox = new 私人记录.frm_tools.frm_messagebox();
-            freedom_MessageBox.frm_Show("数据库错误", "数据库操作出错！", ex.Message.ToString());
+            freedom_MessageBox.frm_Show("数据库错误", "数据库操作出错！", ex.Message);
             freedom_MessageBox.ShowDialog();
         }
     }

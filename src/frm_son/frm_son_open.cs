@@ -69,7 +69,7 @@ namespace 私人记录.frm_son
                 // Any failure here is reported as a wrong password, and the password box is
                 // cleared for another try.
                 frm_tools.frm_messagebox fm_msg = new 私人记录.frm_tools.frm_messagebox();
-                fm_msg.frm_Show("数据库错误", "密码错误！", ex.Message.ToString());
+                fm_msg.frm_Show("数据库错误", "密码错误！", ex.Message);
                 fm_msg.ShowDialog();
                 this.ttx_userpwd.Text = "";
                 this.ttx_userpwd.Focus();
@@ -159,7 +159,7 @@ namespace 私人记录.frm_son
                    String[] result = l.Split(sPattern.ToCharArray());
                    int j = result.Length;
                    
-                     cbb_name.Items.Add(result[j - 1].ToString());
+                     cbb_name.Items.Add(result[j - 1]);
                      
                  }
 

@@ -417,7 +417,7 @@ namespace 私人记录.frm_main.frm_money
 		        catch (Exception ex)
 		        {
                     私人记录.frm_tools.frm_messagebox frm = new 私人记录.frm_tools.frm_messagebox();
-                    frm.frm_Show("删除数据错误", "删除数据出错！", ex.Message.ToString());
+                    frm.frm_Show("删除数据错误", "删除数据出错！", ex.Message);
                     frm.ShowDialog();
 		        }
             }
@@ -510,7 +510,7 @@ namespace 私人记录.frm_main.frm_money
             catch (Exception ex)
             {
                 私人记录.frm_tools.frm_messagebox frm = new 私人记录.frm_tools.frm_messagebox();
-                frm.frm_Show("加载数据出错", "请选择一个类别！！", ex.Message.ToString());
+                frm.frm_Show("加载数据出错", "请选择一个类别！！", ex.Message);
                 frm.ShowDialog();
                 cb_jizhang_1.Focus();//聚焦到类别
             }
@@ -713,7 +713,7 @@ namespace 私人记录.frm_main.frm_money
             catch (Exception ex)
             {
                 私人记录.frm_tools.frm_messagebox frm = new 私人记录.frm_tools.frm_messagebox();
-                frm.frm_Show("加载数据出错", "请选择一个类别！！", ex.Message.ToString());
+                frm.frm_Show("加载数据出错", "请选择一个类别！！", ex.Message);
                 frm.ShowDialog();
                 cbb_chazhang_project.Focus();//聚焦到类别
             }
@@ -736,7 +736,7 @@ namespace 私人记录.frm_main.frm_money
             catch (Exception ex)
             {
                 私人记录.frm_tools.frm_messagebox frm = new 私人记录.frm_tools.frm_messagebox();
-                frm.frm_Show("加载数据出错", "请选择一个类别！！", ex.Message.ToString());
+                frm.frm_Show("加载数据出错", "请选择一个类别！！", ex.Message);
                 frm.ShowDialog();
                 cbb_chazhang_jbr.Focus();//聚焦到类别
             }
@@ -775,7 +775,7 @@ namespace 私人记录.frm_main.frm_money
             else if (sql_query_result_zhi == "")
                 lbl_chazhang_1.Text = "合计：" + (Convert.ToDouble(sql_query_result_shou) - 0.0);
             else if (sql_query_result_shou == "")
-                lbl_chazhang_1.Text = "合计：" + (Convert.ToDouble(0.0) - Convert.ToDouble(sql_query_result_zhi));
+                lbl_chazhang_1.Text = "合计：" + (0.0 - Convert.ToDouble(sql_query_result_zhi));
             else
                 lbl_chazhang_1.Text = "合计：" + (Convert.ToDouble(sql_query_result_shou) - Convert.ToDouble(sql_query_result_zhi));
         }
@@ -824,7 +824,7 @@ namespace 私人记录.frm_main.frm_money
             catch (Exception ex)
             {
                 私人记录.frm_tools.frm_messagebox frm = new 私人记录.frm_tools.frm_messagebox();
-                frm.frm_Show("加载数据出错", "请选择一个类别！！", ex.Message.ToString());
+                frm.frm_Show("加载数据出错", "请选择一个类别！！", ex.Message);
                 frm.ShowDialog();
                 cbb_rszb_project.Focus();//聚焦到类别
             }
@@ -866,7 +866,7 @@ namespace 私人记录.frm_main.frm_money
             else if (sql_query_result_zhi == "")
                 lbl_rszb_3.Text = "收支结余：" + (Convert.ToDouble(sql_query_result_shou) - 0.0);
             else if (sql_query_result_shou == "")
-                lbl_rszb_3.Text = "收支结余：" + (Convert.ToDouble(0.0) - Convert.ToDouble(sql_query_result_zhi));
+                lbl_rszb_3.Text = "收支结余：" + (0.0 - Convert.ToDouble(sql_query_result_zhi));
             else
                 lbl_rszb_3.Text = "收支结余：" + (Convert.ToDouble(sql_query_result_shou) - Convert.ToDouble(sql_query_result_zhi));
         }

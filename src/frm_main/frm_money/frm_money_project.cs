@@ -89,7 +89,7 @@ namespace 私人记录.frm_main.frm_money
                 {
                     // Any failure while reading the row, deleting or reloading is shown here.
                     frm_tools.frm_messagebox show_Messagebox = new frm_tools.frm_messagebox();
-                    show_Messagebox.frm_Show("删除数据错误", "删除数据出错！", ex.Message.ToString());
+                    show_Messagebox.frm_Show("删除数据错误", "删除数据出错！", ex.Message);
                     show_Messagebox.ShowDialog();
                 }
             }

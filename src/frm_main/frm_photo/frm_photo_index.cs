@@ -152,7 +152,7 @@ namespace 私人记录.frm_main.frm_photo
             catch (Exception ex)
             {
                 frm_messagebox frm = new frm_messagebox();
-                frm.frm_Show("节点删除错误", "相册目录节点删除错误！", ex.Message.ToString());
+                frm.frm_Show("节点删除错误", "相册目录节点删除错误！", ex.Message);
                 frm.ShowDialog();
             }
         }
@@ -199,7 +199,7 @@ namespace 私人记录.frm_main.frm_photo
             catch (Exception ex)
             {
                 frm_tools.frm_messagebox frm = new frm_messagebox();
-                frm.frm_Show("节点修改错误", "相册目录节点修改错误！", ex.Message.ToString());
+                frm.frm_Show("节点修改错误", "相册目录节点修改错误！", ex.Message);
                 frm.ShowDialog();
             }
         }
@@ -402,7 +402,7 @@ namespace 私人记录.frm_main.frm_photo
             catch (Exception ex)
             {
                 frm_tools.frm_messagebox frm = new frm_messagebox();
-                frm.frm_Show("数据初始化错误", "数据库初始化读取出错！", ex.Message.ToString());
+                frm.frm_Show("数据初始化错误", "数据库初始化读取出错！", ex.Message);
                 frm.ShowDialog();
             }
             finally
@@ -421,12 +421,12 @@ namespace 私人记录.frm_main.frm_photo
             string[] strArr = FilePath.Split(sep.ToCharArray());
             string result;
 
-            result = strArr[strArr.Length - 1].ToString();
+            result = strArr[strArr.Length - 1];
             if (result == "")
             {
                 for (int i = (strArr.Length - 2); i >= 0; i--)
                 {
-                    result = strArr[i].ToString();
+                    result = strArr[i];
                     if (result != "") break;
                 }
             }
@@ -445,7 +445,7 @@ namespace 私人记录.frm_main.frm_photo
             {
                 // A moved or deleted album folder is reported and shows as an empty album.
                 frm_tools.frm_messagebox frm = new frm_messagebox();
-                frm.frm_Show("相册读取错误", "相册目录读取出错！", ex.Message.ToString());
+                frm.frm_Show("相册读取错误", "相册目录读取出错！", ex.Message);
                 frm.ShowDialog();
             }
             for (int i = 0; i < path_image.Length; i++)
@@ -504,7 +504,7 @@ namespace 私人记录.frm_main.frm_photo
             catch (Exception ex)
             {
                 frm_tools.frm_messagebox frm = new frm_messagebox();
-                frm.frm_Show("图片加载错误", "图片加载错误！", ex.Message.ToString());
+                frm.frm_Show("图片加载错误", "图片加载错误！", ex.Message);
                 frm.ShowDialog();
                 // The retry runs only when first_AL is nonzero, so a failure at index 0 shows one
                 // message and stops instead of recursing again.
