@@ -244,8 +244,7 @@ namespace 私人记录.ClassFile
             // The four bracketed pairs are year, month, day and hour, each made of a stem name
             // then a branch name. Each pair is followed by 年, 月, 日 or 时.
             hqDate.THQDate hongqiang = new hqDate.THQDate(datetime_get);//创建收入时间的干支年月日
-            string hongqiang_linju = "[" + hongqiang.YearGan.Name + hongqiang.YearZhi.Name + "]年" + "[" + hongqiang.MonthGan.Name + hongqiang.MonthZhi.Name + "]月" + "[" + hongqiang.DayGan.Name + hongqiang.DayZhi.Name + "]日" + "[" + hongqiang.TimeGan.Name + hongqiang.TimeZhi.Name + "]时";
-            return hongqiang_linju;
+            return "[" + hongqiang.YearGan.Name + hongqiang.YearZhi.Name + "]年" + "[" + hongqiang.MonthGan.Name + hongqiang.MonthZhi.Name + "]月" + "[" + hongqiang.DayGan.Name + hongqiang.DayZhi.Name + "]日" + "[" + hongqiang.TimeGan.Name + hongqiang.TimeZhi.Name + "]时";
         }
         //农历
         public static string date_lunar(DateTime datetime_get)
@@ -253,8 +252,7 @@ namespace 私人记录.ClassFile
             hqDate.THQDate hongqiang = new hqDate.THQDate(datetime_get);//创建收入时间的干支年月日
             // The output begins with the Gregorian year number and the year branch's ShengXiao in
             // brackets, followed by 年, then the library's CNDate text.
-            string hongqiang_linju = datetime_get.Year + "[" + hongqiang.YearZhi.ShengXiao + "]年" + hongqiang.CNDate;
-            return hongqiang_linju;
+            return datetime_get.Year + "[" + hongqiang.YearZhi.ShengXiao + "]年" + hongqiang.CNDate;
         }
         //备份mdb数据库
         public static void Backup_database(string mdb_souce)

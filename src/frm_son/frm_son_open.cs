@@ -157,9 +157,8 @@ namespace 私人记录.frm_son
                  {
                    sPattern = @"\/";
                    String[] result = l.Split(sPattern.ToCharArray());
-                   int j = result.Length;
                    
-                     cbb_name.Items.Add(result[j - 1]);
+                     cbb_name.Items.Add(result[result.Length - 1]);
                      
                  }
 

@@ -122,11 +122,11 @@ namespace 私人记录.frm_main.frm_money
             // printing.
             if (DialogResult.OK == MessageBox.Show("您确定要打印“收入表”的内容吗？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question))
             {
-                ClassFile.Class_Print_DataGridView Print = new ClassFile.Class_Print_DataGridView(dgv_rszb_1, "收入表 " + dtp_rszb.Text.Trim(), "Arial", 14, true, 40, 40);
+                new ClassFile.Class_Print_DataGridView(dgv_rszb_1, "收入表 " + dtp_rszb.Text.Trim(), "Arial", 14, true, 40, 40);
             }
             else
             {
-                ClassFile.Class_Print_DataGridView Print = new ClassFile.Class_Print_DataGridView(dgv_rszb_2, "支出表 " + dtp_rszb.Text.Trim(), "Arial", 14, true, 40, 40);
+                new ClassFile.Class_Print_DataGridView(dgv_rszb_2, "支出表 " + dtp_rszb.Text.Trim(), "Arial", 14, true, 40, 40);
             }
         }
 
@@ -215,7 +215,7 @@ namespace 私人记录.frm_main.frm_money
         //打印
         private void btn_chazhang_print_Click(object sender, EventArgs e)
         {
-            ClassFile.Class_Print_DataGridView Print = new ClassFile.Class_Print_DataGridView(dgv_chazhang, "查账 从 " + dtp_chazhang_1.Text.Trim() + " 到 " + dtp_chazhang_2.Text.Trim(), "Arial", 14, true, 40, 40);
+            new ClassFile.Class_Print_DataGridView(dgv_chazhang, "查账 从 " + dtp_chazhang_1.Text.Trim() + " 到 " + dtp_chazhang_2.Text.Trim(), "Arial", 14, true, 40, 40);
         }
 
         //导出
