@@ -148,15 +148,15 @@ namespace 私人记录.frm_son
 
              String[] entries = Directory.GetFileSystemEntries(FilePath);          
 
-             String l, sPattern;
+             String entry, sep;
 
               for (int i = 0; i < entries.Length; i++)
               {
-                l = entries[i];
-                if (System.IO.Directory.Exists(l))
+                entry = entries[i];
+                if (System.IO.Directory.Exists(entry))
                  {
-                   sPattern = @"\/";
-                   String[] result = l.Split(sPattern.ToCharArray());
+                   sep = @"\/";
+                   String[] result = entry.Split(sep.ToCharArray());
                    
                      cbb_name.Items.Add(result[result.Length - 1]);
                      

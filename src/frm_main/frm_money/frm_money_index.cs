@@ -727,8 +727,8 @@ namespace 私人记录.frm_main.frm_money
                 cbb_chazhang_jbr.DataSource = null;
                 // Handlers come from names already used in t_useraccount, not from a separate
                 // list.
-                string sql_jizhang_projectname = "select distinct c_person from t_useraccount";
-                DataTable dt = ClassFile.Class_Sql_Command.Sql_Excute_ReturnDataTable(sql_jizhang_projectname);
+                string sql_chazhang_jingbanren = "select distinct c_person from t_useraccount";
+                DataTable dt = ClassFile.Class_Sql_Command.Sql_Excute_ReturnDataTable(sql_chazhang_jingbanren);
                 cbb_chazhang_jbr.DataSource = dt;
                 cbb_chazhang_jbr.DisplayMember = "c_person";
                 cbb_chazhang_jbr.ValueMember = "c_person";
