@@ -478,7 +478,7 @@ namespace 私人记录.frm_main.frm_money
             string time_01 = dtp_jizhang.Value.ToString("yyyy-MM-dd") + " 00:00:00";//记账日期的最小时间
             string time_02 = dtp_jizhang.Value.ToString("yyyy-MM-dd") + " 23:59:59";//记账日期的最大时间
             string sql_jizhang = "select c_id,c_type,c_typename,c_money,c_memo,c_person from t_useraccount where c_date between #" + time_01 + "# and #" + time_02 + "#";
-            dgv_jizhang.AutoGenerateColumns = false;//アイテルを生成するのをオフにする（関連付けを取り消す）
+            dgv_jizhang.AutoGenerateColumns = false;//不自动生成列（取消自动关联）
             DataTable dt = ClassFile.Class_Sql_Command.Sql_Excute_ReturnDataTable(sql_jizhang);
             // Grid column 0 is the delete button, so query column n binds to grid column n+1.
             // Column 1 is the hidden 序号 column holding c_id, which delete and edit read back as
@@ -745,7 +745,7 @@ namespace 私人记录.frm_main.frm_money
         //读查账数据
         private void Read_ChaZhang_Data(string sql_query_chazhang)
         {
-            dgv_chazhang.AutoGenerateColumns = false;//アイテルを生成するのをオフにする（関連付けを取り消す）
+            dgv_chazhang.AutoGenerateColumns = false;//不自动生成列（取消自动关联）
             DataTable dt = ClassFile.Class_Sql_Command.Sql_Excute_ReturnDataTable(sql_query_chazhang);
             dgv_chazhang.Columns[0].DataPropertyName = dt.Columns[0].ToString();
             dgv_chazhang.Columns[1].DataPropertyName = dt.Columns[1].ToString();
@@ -833,7 +833,7 @@ namespace 私人记录.frm_main.frm_money
         //读收支报表数据（收入的数据）
         private void Read_Report_SZ_Data1(string sql_query_report_sz1)
         {
-            dgv_rszb_1.AutoGenerateColumns = false;//アイテルを生成するのをオフにする（関連付けを取り消す）
+            dgv_rszb_1.AutoGenerateColumns = false;//不自动生成列（取消自动关联）
             DataTable dt = ClassFile.Class_Sql_Command.Sql_Excute_ReturnDataTable(sql_query_report_sz1);
             // Binds by the DataTable's own column names, so the unnamed sum column needs no alias
             // in the query.
@@ -845,7 +845,7 @@ namespace 私人记录.frm_main.frm_money
         //读收支报表数据（支出的数据）
         private void Read_Report_SZ_Data2(string sql_query_report_sz2)
         {
-            dgv_rszb_2.AutoGenerateColumns = false;//アイテルを生成するのをオフにする（関連付けを取り消す）
+            dgv_rszb_2.AutoGenerateColumns = false;//不自动生成列（取消自动关联）
             DataTable dt = ClassFile.Class_Sql_Command.Sql_Excute_ReturnDataTable(sql_query_report_sz2);
             dgv_rszb_2.Columns[0].DataPropertyName = dt.Columns[0].ToString();
             dgv_rszb_2.Columns[1].DataPropertyName = dt.Columns[1].ToString();
