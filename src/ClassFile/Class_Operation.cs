@@ -203,9 +203,6 @@ namespace 私人记录.ClassFile
                 freedom_MessageBox.ShowDialog();
                 return false;
             }
-            finally 
-            {
-            }
             return true;
         }
         //检测access软件是否存在
