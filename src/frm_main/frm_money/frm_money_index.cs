@@ -325,37 +325,37 @@ namespace 私人记录.frm_main.frm_money
         //回车控件
         private void cb_jizhang_1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 13 is the Enter key. Enter moves through category, item, amount, note and handler in
-            // that order, and on the handler box it saves.
-            if (e.KeyChar == 13)
+            // Enter moves through category, item, amount, note and handler in that order, and on
+            // the handler box it saves.
+            if (e.KeyChar == '\r')
             {
                 cb_jizhang_2.Focus();
             }
         }
         private void cb_jizhang_2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == '\r')
             {
                 ttx_jizhang_1.Focus();
             }
         }
         private void ttx_jizhang_1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == '\r')
             {
                 ttx_jizhang_2.Focus();
             }
         }
         private void ttx_jizhang_2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == '\r')
             {
                 ttx_jizhang_3.Focus();
             }
         }
         private void ttx_jizhang_3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == '\r')
             {
                 // Calls the save handler directly, so the same validation and save path runs as
                 // for the button.
